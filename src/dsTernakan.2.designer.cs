@@ -10,10 +10,8 @@ namespace Ternakan {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PRODUTORow : global::System.Data.DataRow {
             
-            private PRODUTODataTable tablePRODUTO;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NUMERO_NOTA_FISCAL {
