@@ -132,11 +132,17 @@ namespace Ternakan
                 {
                     MessageBox.Show("Dados armazenados com sucesso");
                 }
+                else
+                {
+                    e.Cancel = true;
+                    return;
+                }
 
                 
             }
-                // This write runs whether the user answered Yes or No, so changes already copied
-                // by Confirmar are saved to the file either way.
+                // This write runs whether the user answered Yes or No (unless Yes found a bad cell
+                // and the closing was cancelled), so changes already copied by Confirmar are saved
+                // to the file either way.
                 dsTernakan.WriteXml(frmHome.caminhoXML);
             dsTernakan.Dispose();
         }

@@ -66,6 +66,11 @@ namespace Ternakan.Tests
             using (folha)
             {
                 grid.Rows[0].Cells[4].Value = "30";
+                grid.Rows[1].Cells[4].Value = "muito";
+                Assert.Equal(new[] { Pergunta, "Favor preencher os campos corretamente" }, Ajuda.Responder(DialogResult.Yes, folha.Close));
+                Assert.True(folha.Visible);
+                Assert.Equal(2, Ajuda.LerLactacao()[0].SEGUNDA);
+                grid.Rows[1].Cells[4].Value = "12";
                 Assert.Equal(new[] { Pergunta, Sucesso }, Ajuda.Responder(DialogResult.Yes, folha.Close));
             }
             var lact = Ajuda.LerLactacao();
