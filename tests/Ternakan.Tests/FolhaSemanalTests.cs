@@ -7,6 +7,7 @@ namespace Ternakan.Tests
     public class FolhaSemanalTests
     {
         const string Sucesso = "Dados armazenados com sucesso";
+        const string Erro = "Favor preencher os campos corretamente";
         const string Pergunta = "Você deseja confirmar as alterações antes de sair";
 
         [Fact]
@@ -67,7 +68,7 @@ namespace Ternakan.Tests
             {
                 grid.Rows[0].Cells[4].Value = "30";
                 grid.Rows[1].Cells[4].Value = "muito";
-                Assert.Equal(new[] { Pergunta, "Favor preencher os campos corretamente" }, Ajuda.Responder(DialogResult.Yes, folha.Close));
+                Assert.Equal(new[] { Pergunta, Erro }, Ajuda.Responder(DialogResult.Yes, folha.Close));
                 Assert.True(folha.Visible);
                 Assert.Equal(2, Ajuda.LerLactacao()[0].SEGUNDA);
                 grid.Rows[1].Cells[4].Value = "12";
@@ -99,7 +100,7 @@ namespace Ternakan.Tests
             {
                 grid.Rows[0].Cells[3].Value = "muito";
                 grid.Rows[1].Cells[3].Value = "50";
-                Assert.Equal(new[] { "Favor preencher os campos corretamente" }, Ajuda.Responder(DialogResult.OK, () => Ajuda.Clicar(folha, "btConfirmarLactacao")));
+                Assert.Equal(new[] { Erro }, Ajuda.Responder(DialogResult.OK, () => Ajuda.Clicar(folha, "btConfirmarLactacao")));
                 Ajuda.Responder(DialogResult.No, folha.Close);
             }
             var lact = Ajuda.LerLactacao();
