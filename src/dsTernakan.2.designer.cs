@@ -335,11 +335,11 @@ namespace Ternakan {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GADORow[] GetGADORows() {
-                if ((this.Table.ChildRelations["FAZENDA_GADO"] == null)) {
+                if ((this.Table.ChildRelations["PIQUET_GADO"] == null)) {
                     return new GADORow[0];
                 }
                 else {
-                    return ((GADORow[])(this.GetChildRows(this.Table.ChildRelations["FAZENDA_GADO"])));
+                    return ((GADORow[])(this.GetChildRows(this.Table.ChildRelations["PIQUET_GADO"])));
                 }
             }
         }

@@ -84,7 +84,7 @@ namespace Ternakan {
             this.Relations.Add(new global::System.Data.DataRelation("GADO_PRODUTO", new global::System.Data.DataColumn[] {
                         this.tableFAZENDA.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tablePRODUTO.ID_FAZENDAColumn}, false));
-            this.Relations.Add(new global::System.Data.DataRelation("FAZENDA_GADO", new global::System.Data.DataColumn[] {
+            this.Relations.Add(new global::System.Data.DataRelation("PIQUET_GADO", new global::System.Data.DataColumn[] {
                         this.tablePIQUET.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableGADO.ID_PIQUETColumn}, false));
             this.Relations.Add(new global::System.Data.DataRelation("GADO_VACINA", new global::System.Data.DataColumn[] {
@@ -1923,10 +1923,10 @@ namespace Ternakan {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PIQUETRow PIQUETRow {
                 get {
-                    return ((PIQUETRow)(this.GetParentRow(this.Table.ParentRelations["FAZENDA_GADO"])));
+                    return ((PIQUETRow)(this.GetParentRow(this.Table.ParentRelations["PIQUET_GADO"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["FAZENDA_GADO"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["PIQUET_GADO"]);
                 }
             }
             
