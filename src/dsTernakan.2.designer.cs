@@ -121,10 +121,10 @@ namespace Ternakan {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FAZENDARow FAZENDARow {
                 get {
-                    return ((FAZENDARow)(this.GetParentRow(this.Table.ParentRelations["GADO_PRODUTO"])));
+                    return ((FAZENDARow)(this.GetParentRow(this.Table.ParentRelations["FAZENDA_PRODUTO"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["GADO_PRODUTO"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["FAZENDA_PRODUTO"]);
                 }
             }
             

@@ -81,7 +81,7 @@ namespace Ternakan {
             this.Relations.Add(new global::System.Data.DataRelation("FAZENDA_SEMEM", new global::System.Data.DataColumn[] {
                         this.tableFAZENDA.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableSEMEM.ID_FAZENDAColumn}, false));
-            this.Relations.Add(new global::System.Data.DataRelation("GADO_PRODUTO", new global::System.Data.DataColumn[] {
+            this.Relations.Add(new global::System.Data.DataRelation("FAZENDA_PRODUTO", new global::System.Data.DataColumn[] {
                         this.tableFAZENDA.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tablePRODUTO.ID_FAZENDAColumn}, false));
             this.Relations.Add(new global::System.Data.DataRelation("PIQUET_GADO", new global::System.Data.DataColumn[] {
@@ -1554,11 +1554,11 @@ namespace Ternakan {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PRODUTORow[] GetPRODUTORows() {
-                if ((this.Table.ChildRelations["GADO_PRODUTO"] == null)) {
+                if ((this.Table.ChildRelations["FAZENDA_PRODUTO"] == null)) {
                     return new PRODUTORow[0];
                 }
                 else {
-                    return ((PRODUTORow[])(base.GetChildRows(this.Table.ChildRelations["GADO_PRODUTO"])));
+                    return ((PRODUTORow[])(base.GetChildRows(this.Table.ChildRelations["FAZENDA_PRODUTO"])));
                 }
             }
             
